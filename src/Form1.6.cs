@@ -7,58 +7,6 @@ namespace F24_Series_Setup_Program
     public partial class Form1 : Form
     {
         #region
-        private Image[] Form_Labal_Image;
-        private Image[] Form_Labal_Text_Image;
-        private bool ID_Code_Enable;
-        private bool Channel_Enable = false;
-        private bool HotKey_Bool;
-        private bool Open_Bool = false;       
-        private bool Read_Bool = false;
-        private int Channel_Mode_Value;
-        private ComboBox[] CBox_Easy_Button_Function;
-        private ComboBox[] CBox_Easy_EMS;
-        private ComboBox[] CBox_Easy_InterLock;
-        private ComboBox[] CBox_Easy_Acc_Delay;
-        private Label[] Easy_Form_Label_Text;
-        private Panel[] Easy_Form_Label_Cover;
-        private PictureBox[] Easy_Form_Label;
-        private bool setting_flag;
-        private int Start_Function_Number;
-        private int F1_Function_Number;
-        private Panel Pnl_Comport_Select;
-        private ComboBox CBox_Channel_Mode;
-        private ComboBox CBox_Channel_Select;
-        private MaskedTextBox Txt_ID_Code;
-        private GroupBox GBox_Easy_Function_Setting;
-        private ComboBox CBox_Easy_Button_F1;
-        private ComboBox CBox_Easy_Acc_Delay_F1;
-        private ComboBox CBox_Easy_Acc_Delay_Start;
-        private ComboBox CBox_Easy_Button_Start;
-        private ComboBox CBox_Easy_InterLock_Start;
-        private ComboBox CBox_Easy_EMS_Start;
-        private ComboBox CBox_Easy_EMS_F1;
-        private GroupBox GBox_Easy_Wireless_Setting;
-        private ComboBox CBox_Easy_Take_Release_Select;
-        private ComboBox CBox_Easy_Take_Release_Enabled;
-        private ComboBox CBox_Easy_Passive_Crash_Stop_Action;
-        private ComboBox CBox_Easy_On_Off_Mode;
-        private ComboBox CBox_Easy_TX_Mode_Setting;
-        private ComboBox CBox_Easy_Stop_Close_Setting;
-        private ComboBox CBox_Easy_Open_Mode_Select;
-        private PictureBox PBox_Easy_Password;
-        private Panel Pnl_Password_Input;
-        private GroupBox GBox_User_Data;
-        private byte[] Group_Value_Chinese;
-        private byte[] Group_Value_English;
-        private int Language;
-        private string[] Language_CBox_Channel_Select;
-        private string[] Channel_Freq_Setting;
-        private string[] Language_CBox_Easy_Button_Start;
-        private string[] Language_CBox_Easy_InterLock_Normal;
-        private string[] Language_CBox_Easy_InterLock_Toggle;
-        private string[] Language_CBox_Easy_Off_Delay;
-        #endregion
-        #region
         /// <summary>
         /// Switches the channel list between group mode (mode index 0 or 1) and single-frequency
         /// mode (any other index), and carries the current choice across. Channel_Mode_Value

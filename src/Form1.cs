@@ -55,10 +55,9 @@ namespace F24_Series_Setup_Program
         private RadioButton[] Comport_Select = new RadioButton[16];              // 16 개의 콤포트
 
         /// <summary>
-        /// Built during field initialisation, so one instance exists before the constructor body
-        /// runs and is reused for every message rather than created per call.
+        /// Built once in Form1_Load and reused for every message rather than created per call.
         /// </summary>
-        private Info_Form Info_Message = new Info_Form();
+        private Info_Form Info_Message;
 
         private int IC_ACK;
 
