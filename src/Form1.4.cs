@@ -32,9 +32,9 @@ namespace F24_Series_Setup_Program
 
             // 修改 win 8 or 7 註冊表,使 UAC 不可提升權限
             OperatingSystem OS = System.Environment.OSVersion;
-            // Character 21 of the OSVersion string is read as the major version digit. Only values
-            // 6 to 9 pass. Convert.ToInt32 throws if that character is not a digit.
-            if ((Convert.ToInt32(OS.ToString().Substring(21, 1)) > 5) && (Convert.ToInt32(OS.ToString().Substring(21, 1)) < 11))
+            // Only on Windows: character 21 of the OSVersion string is read as the major version
+            // digit. Only values 6 to 9 pass. Convert.ToInt32 throws if that character is not a digit.
+            if ((Environment.OSVersion.Platform == PlatformID.Win32NT) && (Convert.ToInt32(OS.ToString().Substring(21, 1)) > 5) && (Convert.ToInt32(OS.ToString().Substring(21, 1)) < 11))
             {
                 // "key" must already be open with write access, because CreateSubKey and the later
                 // reopen depend on it.

@@ -18,7 +18,12 @@ class App : IDisposable
 
     static App()
     {
-        Thread ui = new Thread(() => { foreach (Action a in Work.GetConsumingEnumerable()) a(); });
+        Thread ui = new Thread(() =>
+        {
+            // An exception in a handler fails the test instead of opening Mono's exception box.
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+            foreach (Action a in Work.GetConsumingEnumerable()) a();
+        });
         ui.IsBackground = true;
         ui.SetApartmentState(ApartmentState.STA);
         ui.Start();
