@@ -289,17 +289,17 @@ namespace F24_Series_Setup_Program
 
             if (Com_Open(Comport))
             {
-                MessageBox.Show(Language_MessageBox_Comport_Error[Language], Language_MessageBox_Message[0], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(Language_MessageBox_Comport_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
             else if (API_RS232.bOpened == false)
             {
-                MessageBox.Show(Language_MessageBox_Comport_Error[Language], Language_MessageBox_Message[0], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(Language_MessageBox_Comport_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
             else if ((Open_Bool == false) && (Read_Bool == false))
             {
-                MessageBox.Show(Language_MessageBox_Read_Open_Data[Language], Language_MessageBox_Message[0], MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                MessageBox.Show(Language_MessageBox_Read_Open_Data[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             }
-            else if (MessageBox.Show(Language_MessageBox_Write_Data_Check[Language], Language_MessageBox_Message[0], MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
+            else if (MessageBox.Show(Language_MessageBox_Write_Data_Check[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
             {
                 // Unlike the read path, bit 7 of the first reply byte is not checked before
                 // masking.
@@ -457,13 +457,13 @@ namespace F24_Series_Setup_Program
                 if (Error == true)
                 {
                     Com_Close();
-                    MessageBox.Show(Language_MessageBox_Write_Date_Error[Language], Language_MessageBox_Message[0], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(Language_MessageBox_Write_Date_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     return;
                 }
                 else
                 {
                     Com_Close();
-                    MessageBox.Show(Language_MessageBox_Write_Date_OK[Language], Language_MessageBox_Message[0], MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show(Language_MessageBox_Write_Date_OK[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
             this.Focus();

@@ -47,6 +47,8 @@ class App : IDisposable
     public readonly Form1 Form = new Form1();
     /// <summary>The text of every message box and information box, in the order they came.</summary>
     public readonly List<string> Messages = new List<string>();
+    /// <summary>The title of every message box.</summary>
+    public readonly List<string> Captions = new List<string>();
     readonly Queue<string> Replies = new Queue<string>();
     readonly HashSet<Form> Answered = new HashSet<Form>();
     readonly System.Windows.Forms.Timer Watch = new System.Windows.Forms.Timer { Interval = 50 };
@@ -111,6 +113,7 @@ class App : IDisposable
             if (box.GetType().Name == "MessageBoxForm")
             {
                 Messages.Add((string)Field(box, "msgbox_text"));
+                Captions.Add(box.Text);
                 string reply = Replies.Count > 0 ? Replies.Dequeue() : "OK";
                 foreach (Button b in (Button[])Field(box, "buttons"))
                     if (b != null && b.Text == reply)

@@ -1,0 +1,91 @@
+using System;
+using System.IO;
+using Xunit;
+
+/// <summary>Read Setting and Write Setting, through the stand-in for the COM port and its e-card.</summary>
+public class CardTests
+{
+    static readonly string CardFile = Path.GetTempPath() + "ecard.bin";
+    static readonly byte[] Sample = File.ReadAllBytes("sample.card");
+
+    /// <summary>Starts the program on COM 1 with the card on COM port 1 (no card for null).</summary>
+    static App Start(byte[] card, string cardPort = "1")
+    {
+        File.Delete(CardFile);
+        if (card != null)
+            File.WriteAllBytes(CardFile, card);
+        Environment.SetEnvironmentVariable("F24_ECARD_FILE", CardFile);
+        Environment.SetEnvironmentVariable("F24_ECARD_PORT", cardPort);
+        File.Delete(App.IniPath);
+        return new App();
+    }
+
+    [Fact]
+    public void Read_shows_the_card_and_Write_puts_changed_settings_on_it()
+    {
+        App.Run(() =>
+        {
+            byte[] written;
+            using (App app = Start(Sample))
+            {
+                app.Pick("CBox_Easy_TX_Power_Setting", 3);
+                app.Click("PBox_MenuButton_4");
+                Assert.Equal(new[] { "Read data OK!       " }, app.Messages);
+                Assert.Equal(Sample, app.Get<byte[]>("Read_Data"));
+                Assert.Equal(0, app.Index("CBox_Easy_TX_Power_Setting"));
+
+                app.Pick("CBox_Easy_TX_Power_Setting", 2);
+                app.Pick("CBox_Easy_LED_Setting", 3);
+                app.Click("PBox_MenuButton_5", "OK");
+                Assert.Equal(new[] { "Read data OK!       ", "Writing data?      ", "Write data OK!       " }, app.Messages);
+                Assert.All(app.Captions, caption => Assert.Equal("F24+ Message", caption));
+                written = File.ReadAllBytes(CardFile);
+                Assert.Equal(app.Get<byte[]>("Write_Data"), written);
+                Assert.Equal(new byte[] { 4, 50, 50 }, new[] { written[5], written[6], written[7] });
+            }
+            using (App app = Start(written))
+            {
+                app.Click("PBox_MenuButton_4");
+                Assert.Equal(new[] { "Read data OK!       " }, app.Messages);
+                Assert.Equal(2, app.Index("CBox_Easy_TX_Power_Setting"));
+                Assert.Equal(3, app.Index("CBox_Easy_LED_Setting"));
+            }
+        });
+    }
+
+    [Fact]
+    public void A_card_whose_CRC_does_not_match_is_refused_and_the_screen_keeps_its_data()
+    {
+        byte[] card = (byte[])Sample.Clone();
+        card[5] = 3;
+        App.Run(() =>
+        {
+            using (App app = Start(card))
+            {
+                byte[] before = (byte[])app.Get<byte[]>("Read_Data").Clone();
+                app.Click("PBox_MenuButton_4");
+                Assert.Equal(new[] { "Read Error!             " }, app.Messages);
+                Assert.Equal(before, app.Get<byte[]>("Read_Data"));
+                Assert.Equal(0, app.Index("CBox_Easy_TX_Power_Setting"));
+            }
+        });
+    }
+
+    [Fact]
+    public void Without_a_card_or_on_a_port_without_it_Read_gives_the_programs_message()
+    {
+        App.Run(() =>
+        {
+            using (App app = Start(null))
+            {
+                app.Click("PBox_MenuButton_4");
+                Assert.Equal(new[] { "Special configuration,\r\nunrecognized by current software program.               " }, app.Messages);
+            }
+            using (App app = Start(Sample, "2"))
+            {
+                app.Click("PBox_MenuButton_4");
+                Assert.Equal(new[] { "Select a new COM port!" }, app.Messages);
+            }
+        });
+    }
+}
