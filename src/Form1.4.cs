@@ -918,8 +918,8 @@ namespace F24_Series_Setup_Program
             printDialog1.Document = printDoc1;
 
             // Easy mode prints two screens: tab 0 with the function and wireless groups, then tab
-            // 2 with the user data. Refresh must run before each CopyFromScreen, or an old frame
-            // is captured.
+            // 2 with the user data. Refresh and DoEvents must run before each CopyFromScreen, or an
+            // old frame is captured (under Mono a newly shown control paints from the event queue).
             if (Mode_Value == 0)
             // Easy Mode
             {
@@ -940,6 +940,7 @@ namespace F24_Series_Setup_Program
                 GBox_Easy_Function_Setting.Visible = true;
                 GBox_Easy_Wireless_Setting.Visible = true;
                 Refresh();
+                Application.DoEvents();
                 FI_1.CopyFromScreen(new System.Drawing.Point(Location.X, Location.Y), new System.Drawing.Point(0, 0), new System.Drawing.Size(Width, Height));
 
                 for (int i = 0; i < 6; i++)
@@ -959,6 +960,7 @@ namespace F24_Series_Setup_Program
                 GBox_Easy_Function_Setting.Visible = false;
                 GBox_User_Data.Visible = true;
                 Refresh();
+                Application.DoEvents();
                 FI_2.CopyFromScreen(new System.Drawing.Point(Location.X, Location.Y), new System.Drawing.Point(0, 0), new System.Drawing.Size(Width, Height));
 
                 // Both captures are combined into one print image at their own points.
