@@ -553,7 +553,7 @@ namespace F24_Series_Setup_Program
 					case 30:
 						CBox_Easy_Auto_Close_Setting.SelectedIndex = 1;
 						break;
-					case 60:
+					case 600:
 						CBox_Easy_Auto_Close_Setting.SelectedIndex = 2;
 						break;
 					case 1200:

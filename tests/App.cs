@@ -85,6 +85,20 @@ class App : IDisposable
         Application.DoEvents();
     }
 
+    /// <summary>Presses a key on a control: its KeyDown, then its KeyUp.</summary>
+    public void Key(string control, Keys key)
+    {
+        KeyEventArgs e = new KeyEventArgs(key);
+        typeof(Control).GetMethod("OnKeyDown", Member).Invoke(Get<Control>(control), new object[] { e });
+        typeof(Control).GetMethod("OnKeyUp", Member).Invoke(Get<Control>(control), new object[] { e });
+    }
+
+    /// <summary>Types a character into a control.</summary>
+    public void Type(string control, char c)
+    {
+        typeof(Control).GetMethod("OnKeyPress", Member).Invoke(Get<Control>(control), new object[] { new KeyPressEventArgs(c) });
+    }
+
     public void Pick(string comboBox, int index)
     {
         Get<ComboBox>(comboBox).SelectedIndex = index;
@@ -101,6 +115,7 @@ class App : IDisposable
     /// </summary>
     void Answer()
     {
+        Answered.RemoveWhere(f => !f.Visible);  // a file dialog's form comes back for the next dialog
         List<Form> open = new List<Form>();
         foreach (Form f in Application.OpenForms)
             open.Add(f);
