@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,7 +23,7 @@ public class StartTests
     }
 
     [Fact]
-    public void Without_a_settings_file_the_start_takes_COM_1_and_closing_keeps_the_chosen_port()
+    public void Without_a_settings_file_the_start_takes_COM_1_and_closing_keeps_the_port_chosen_in_the_panel()
     {
         App.Run(() =>
         {
@@ -31,8 +32,14 @@ public class StartTests
             {
                 Assert.True(app.Get<RadioButton>("RBTn_Comport_1").Checked);
                 File.AppendAllText(App.IniPath, "[Other]\nKey=Value\n");
+                PictureBox[] menu = app.Get<PictureBox[]>("Menu_Button");
                 app.Click("PBox_MenuButton_3");
+                Assert.True(app.Get<Panel>("Pnl_Comport_Select").Visible);
+                Assert.Equal(new[] { false, false, false, true, false, false, false }, menu.Select(b => b.Enabled));
                 app.Click("RBTn_Comport_3");
+                Assert.Equal(3, app.Get<int>("Comport"));
+                Assert.False(app.Get<Panel>("Pnl_Comport_Select").Visible);
+                Assert.All(menu, b => Assert.True(b.Enabled && b.Visible));
                 app.Form.Close();
                 Assert.Empty(app.Messages);
             }
