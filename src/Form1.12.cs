@@ -457,7 +457,7 @@ namespace F24_Series_Setup_Program {
             // The print captures' drawing surfaces go before their bitmaps: Mono's GDI+ writes a
             // surface back into its bitmap when the surface is deleted, and finalizers run in no
             // set order, so leaving them to the finalizer ends the program in a crash.
-            if (disposing && (PI_1 != null)) {
+            if (disposing) {
                 FI_1.Dispose();
                 FI_2.Dispose();
                 PI_1.Dispose();

@@ -43,6 +43,8 @@ class App : IDisposable
     }
 
     public static string IniPath = System.IO.Path.GetTempPath() + "F24+ Series Setup Program.ini";
+    /// <summary>The sample card of stubs/: the program's default settings.</summary>
+    public static readonly byte[] Sample = System.IO.File.ReadAllBytes("sample.card");
 
     public readonly Form1 Form = new Form1();
     /// <summary>The text of every message box and information box, in the order they came.</summary>
@@ -64,11 +66,6 @@ class App : IDisposable
     public T Get<T>(string name)
     {
         return (T)typeof(Form1).GetField(name, Member).GetValue(Form);
-    }
-
-    public void Set(string name, object value)
-    {
-        typeof(Form1).GetField(name, Member).SetValue(Form, value);
     }
 
     public object Call(string name, params object[] args)
@@ -110,8 +107,9 @@ class App : IDisposable
     }
 
     /// <summary>
-    /// Answers a modal box with the next reply: "OK" or "Cancel" on a message box or the print
-    /// dialog, a path (or null to cancel) on a file dialog. An information box is read and closed.
+    /// Answers a modal box: a message box with the button named by the next reply ("OK" when there
+    /// is none), a file dialog with the path that is the next reply, the print dialog with OK. An
+    /// information box is read and closed.
     /// </summary>
     void Answer()
     {
@@ -136,12 +134,11 @@ class App : IDisposable
             }
             else if (owner is FileDialog)
             {
-                string path = Replies.Dequeue();
-                ((ComboBox)Field(owner, "fileNameComboBox")).Text = path;
-                ((Button)Field(owner, path == null ? "cancelButton" : "openSaveButton")).PerformClick();
+                ((ComboBox)Field(owner, "fileNameComboBox")).Text = Replies.Dequeue();
+                ((Button)Field(owner, "openSaveButton")).PerformClick();
             }
             else if (owner is PrintDialog)
-                ((Button)Field(owner, Replies.Dequeue() == "OK" ? "accept_button" : "cancel_button")).PerformClick();
+                ((Button)Field(owner, "accept_button")).PerformClick();
             else
             {
                 string text = box.Text;

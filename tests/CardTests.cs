@@ -6,8 +6,6 @@ using Xunit;
 public class CardTests
 {
     static readonly string CardFile = Path.GetTempPath() + "ecard.bin";
-    static readonly byte[] Sample = File.ReadAllBytes("sample.card");
-
     /// <summary>Starts the program on COM 1 with the card on COM port 1 (no card for null).</summary>
     static App Start(byte[] card, string cardPort = "1")
     {
@@ -26,12 +24,12 @@ public class CardTests
         App.Run(() =>
         {
             byte[] written;
-            using (App app = Start(Sample))
+            using (App app = Start(App.Sample))
             {
                 app.Pick("CBox_Easy_TX_Power_Setting", 3);
                 app.Click("PBox_MenuButton_4");
                 Assert.Equal(new[] { "Read data OK!       " }, app.Messages);
-                Assert.Equal(Sample, app.Get<byte[]>("Read_Data"));
+                Assert.Equal(App.Sample, app.Get<byte[]>("Read_Data"));
                 Assert.Equal(0, app.Index("CBox_Easy_TX_Power_Setting"));
 
                 app.Pick("CBox_Easy_TX_Power_Setting", 2);
@@ -56,7 +54,7 @@ public class CardTests
     [Fact]
     public void A_card_whose_CRC_does_not_match_is_refused_and_the_screen_keeps_its_data()
     {
-        byte[] card = (byte[])Sample.Clone();
+        byte[] card = (byte[])App.Sample.Clone();
         card[5] = 3;
         App.Run(() =>
         {
@@ -81,7 +79,7 @@ public class CardTests
                 app.Click("PBox_MenuButton_4");
                 Assert.Equal(new[] { "Special configuration,\r\nunrecognized by current software program.               " }, app.Messages);
             }
-            using (App app = Start(Sample, "2"))
+            using (App app = Start(App.Sample, "2"))
             {
                 app.Click("PBox_MenuButton_4");
                 Assert.Equal(new[] { "Select a new COM port!" }, app.Messages);

@@ -8,8 +8,6 @@ using Xunit;
 /// <summary>Open File and Save File, through the menu buttons and their file dialogs.</summary>
 public class FileTests
 {
-    static readonly byte[] Sample = File.ReadAllBytes("sample.card");
-
     /// <summary>A .P24 file: the header line, the 16-line hex dump, then each customer-data marker and its text.</summary>
     internal static string P24(App app, byte[] data, params string[] customer)
     {
@@ -28,7 +26,7 @@ public class FileTests
     [Fact]
     public void Open_fills_the_screen_and_the_Information_tab_and_Save_writes_the_same_file()
     {
-        byte[] data = (byte[])Sample.Clone();
+        byte[] data = (byte[])App.Sample.Clone();
         data[1] = 0x12; data[2] = 0x34; data[3] = 0x56;
         data[5] = 4;
         App.Run(() =>
@@ -55,7 +53,7 @@ public class FileTests
     [Fact]
     public void Open_refuses_an_empty_file_and_a_special_configuration_and_Save_wants_data_first()
     {
-        byte[] special = (byte[])Sample.Clone();
+        byte[] special = (byte[])App.Sample.Clone();
         special[39] = 0x81;
         special[5] = 4;
         App.Run(() =>
@@ -78,7 +76,7 @@ public class FileTests
     [Fact]
     public void Open_of_another_model_says_so_and_closes_the_program()
     {
-        byte[] other = (byte[])Sample.Clone();
+        byte[] other = (byte[])App.Sample.Clone();
         other[0] = 0x40;
         App.Run(() =>
         {

@@ -20,7 +20,7 @@ public class PrintTests
         {
             using (App app = new App())
             {
-                app.Click("PBox_MenuButton_2", "OK");
+                app.Click("PBox_MenuButton_2");
                 // The Information tab's capture shows its customer data boxes.
                 TextBox box = app.Get<TextBox>("Txt_Client_Name");
                 Point at = box.PointToScreen(new Point(box.Width / 2, box.Height / 2));

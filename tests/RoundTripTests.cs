@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,13 +8,11 @@ using Xunit;
 /// <summary>The settings on screen, through Write_Easy_Data_Process into the bytes and back through Read_Easy_Data_Process.</summary>
 public class RoundTripTests
 {
-    static readonly byte[] Sample = File.ReadAllBytes("sample.card");
-
     /// <summary>The screen's settings as Write_Easy_Data_Process puts them into a card's bytes.</summary>
     internal static byte[] Write(App app)
     {
         byte[] write = app.Get<byte[]>("Write_Data");
-        Array.Copy(Sample, write, 256);
+        Array.Copy(App.Sample, write, 256);
         app.Call("Write_Easy_Data_Process");
         return (byte[])write.Clone();
     }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -6,8 +5,6 @@ using Xunit;
 /// <summary>The jobs and rules of the main window: Info, ID code, channel, power-on password, the tabs and the Function tab.</summary>
 public class ScreenTests
 {
-    static readonly byte[] Sample = File.ReadAllBytes("sample.card");
-
     [Fact]
     public void Info_shows_the_version_the_date_and_the_link()
     {
@@ -33,7 +30,7 @@ public class ScreenTests
                 app.Key("Txt_ID_Code", Keys.F7);
                 Assert.False(panel.Visible);
 
-                app.Click("PBox_MenuButton_0", FileTests.P24(app, Sample));
+                app.Click("PBox_MenuButton_0", FileTests.P24(app, App.Sample));
                 app.Key("Txt_ID_Code", Keys.F7);
                 Assert.True(panel.Visible);
                 app.Get<TextBox>("Txt_Password_Input").Text = "1234";
