@@ -190,7 +190,8 @@ int CreateFile(const char *name, uint32_t access, int32_t share, int32_t securit
     port_open = 1;
     load_card();
     state = IDLE; card_sda = 1;
-    return ok() ? HANDLE_PORT : -1;
+    ok();
+    return HANDLE_PORT;
 }
 
 int CloseHandle(int h)

@@ -41,7 +41,6 @@ public class RoundTripTests
                 foreach (FieldInfo field in typeof(F24_Series_Setup_Program.Form1).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(ComboBox)))
                 {
                     ComboBox box = (ComboBox)field.GetValue(app.Form);
-                    app.Call("Easy_Reset");
                     for (int index = 0; index < box.Items.Count; index++)
                     {
                         app.Call("Easy_Reset");
