@@ -48,9 +48,13 @@ namespace F24_Series_Setup_Program
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Hands the label text to the shell, which opens it with the default handler. This
-            // also runs for the designer text when no language matched.
-            System.Diagnostics.Process.Start(linkLabel1.Text);
+            // Hands the label text to the shell on Windows, and to the desktop's opener (xdg-open)
+            // elsewhere; either opens it with the default handler. This also runs for the designer
+            // text when no language matched.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                System.Diagnostics.Process.Start(linkLabel1.Text);
+            else
+                System.Diagnostics.Process.Start("xdg-open", linkLabel1.Text);
         }
     }
 }

@@ -1,4 +1,9 @@
+using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,6 +21,29 @@ public class ScreenTests
                 Assert.Equal("F24+ Message\nVersion: 1.5\r\nDate: 2016/11/15\nhttp://www.vendor.example/yke.htm", app.Messages.Single());
             }
         });
+    }
+
+    [Fact]
+    public void Info_link_hands_its_address_to_the_browser_through_the_desktop_opener()
+    {
+        string browser = Path.GetTempPath() + "browser", opened = Path.GetTempPath() + "opened";
+        File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" > \"$0.part\" && mv \"$0.part\" \"" + opened + "\"\n");
+        Process.Start(new ProcessStartInfo("chmod", "+x \"" + browser + "\"") { UseShellExecute = false }).WaitForExit();
+        Environment.SetEnvironmentVariable("BROWSER", browser);
+        App.Run(() =>
+        {
+            using (App app = new App())
+            {
+                Form info = app.Get<Form>("Info_Message");
+                LinkLabel link = info.Controls.OfType<LinkLabel>().Single();
+                info.Shown += (s, e) => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                app.Click("PBox_MenuButton_6");
+            }
+        });
+        for (int i = 0; i < 50 && !File.Exists(opened); i++)
+            Thread.Sleep(100);
+        Assert.Equal("http://www.vendor.example/yke.htm\n", File.ReadAllText(opened));
     }
 
     [Fact]
