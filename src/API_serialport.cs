@@ -264,7 +264,7 @@ namespace F24_Series_Setup_Program
         {
             bool fSuccess;
 
-            if (bOpened)
+            if (hComm != INVALID_HANDLE_VALUE)
             {
                 ClosePort();
             }
@@ -277,9 +277,9 @@ namespace F24_Series_Setup_Program
 
             int dwError = GetLastError();
 
-            // Any nonzero last-error code counts as failure before the handle is examined. The
-            // code is kept for Get_LastError.
-            if (dwError != 0)
+            // A failed open with a nonzero last-error code is step 1; the code is kept for
+            // Get_LastError.
+            if ((hComm == INVALID_HANDLE_VALUE) && (dwError != 0))
             {
                 LastError = dwError;
 
@@ -373,8 +373,8 @@ namespace F24_Series_Setup_Program
             dcb.wReserved = 0;
             dcb.XonLim = 0;
             dcb.XoffLim = 0;
-            dcb.XonChar = 0;
-            dcb.XoffChar = 0;
+            dcb.XonChar = 0x11;
+            dcb.XoffChar = 0x13;
             dcb.ErrorChar = 0;
             dcb.EofChar = 0;
             dcb.EvtChar = 0;
@@ -503,8 +503,7 @@ namespace F24_Series_Setup_Program
         // ---------------------------------------------
         public bool WritePort(byte[] WriteBytes)
         {
-            // WriteBytes must not be null. Returns true only when WriteFile succeeds and the
-            // last-error code is 0.
+            // WriteBytes must not be null. Returns true only when WriteFile succeeds.
             if (hComm == -1)
             {
                 return false;
@@ -529,7 +528,7 @@ namespace F24_Series_Setup_Program
 
             dwError = GetLastError();
 
-            if (bWriteStat && (dwError == 0))
+            if (bWriteStat)
             {
                 return true;
             }
@@ -583,7 +582,7 @@ namespace F24_Series_Setup_Program
 
                 dwError = GetLastError();
 
-                if (bReadStatus && (dwError == 0))
+                if (bReadStatus)
                 {
                     return true;
                 }
@@ -617,7 +616,7 @@ namespace F24_Series_Setup_Program
             // Seconds within the current hour, from 0 to 3599; the hour is ignored. Example:
             // 12:34:56 gives 34 * 60 + 56 = 2096.
             DateTime Get_Time = DateTime.Now;
-            return Get_Time.Second + (DateTime.Now.Minute * 60);
+            return Get_Time.Second + (Get_Time.Minute * 60);
         }
 
         private const int FBinary = 0;

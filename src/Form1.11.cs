@@ -22,14 +22,13 @@ namespace F24_Series_Setup_Program
 			TX_Time = Read_Data[19]*0x1000000 + Read_Data[18]*65536 + Read_Data[17]*256 + Read_Data[16];
 
 			// The low nibble of byte 39 selects the form of the ID code; the upper nibble is
-			// ignored. Modes 0 and 1 show byte 0 in hex with no zero padding, so a value below 16
-			// gives one digit and Substring(1, 1) throws.
+			// ignored. Modes 0 and 1 show byte 0 as two hex digits, like bytes 1 to 3.
 			var idCodeMode = Read_Data[39] & 15;
 			switch (idCodeMode)
 			{
 				case 0:
 				case 1:
-					Txt_ID_Code.Text = Convert.ToString(Read_Data[0], 16).ToUpper();
+					Txt_ID_Code.Text = Read_Data[0].ToString("X2");
 					ID_Code_Second = Txt_ID_Code.Text.Substring(1, 1);
 					break;
 				case 2:
@@ -791,7 +790,7 @@ namespace F24_Series_Setup_Program
 								// This scans every unhandled slot whose code is 1 or 2 and whose
 								// mask at the same byte equals the partner bit. If no slot
 								// matches, nothing is shown for this slot and it stays unmarked.
-								// The scan does not stop at the first match.
+								// The scan stops at the first match.
 								for (var i = 0; i < 12; i++)
 								{
 									if (!handled[i] &
@@ -856,6 +855,7 @@ namespace F24_Series_Setup_Program
 										}
 										CBox_Easy_InterLock[buttonIndex].SelectedIndex = 0;
 										handled[index] = (handled[i] = true);
+										break;
 									}
 								}
 							}

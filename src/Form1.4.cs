@@ -270,7 +270,7 @@ namespace F24_Series_Setup_Program
                 {
                     // Each data bit is set while SCL is low and clocked by a high pulse. SDA must
                     // not change while SCL is high, or the device sees a start or stop.
-                    if ((Data & 0x80) != 0)
+                    if ((Data & (0x80 >> i)) != 0)
                     {
                         SDA_Control(1);
                     }
@@ -283,7 +283,6 @@ namespace F24_Series_Setup_Program
                     Delay(2);
                     SCL_Control(0);
                     Delay(1);
-                    Data <<= 1;
                 }
                 // Releases SDA so the device can pull it low to acknowledge during the ninth
                 // clock.
@@ -687,12 +686,17 @@ namespace F24_Series_Setup_Program
                 // Client fields start at 786, after the "\r\n" that follows the dump.
                 Data_input = Data_input.Replace("***F24+_Set***\r\n", "");
 
-                Data_input_Buffer = Data_input.Substring(0, 784);
+                Data_input_Buffer = Data_input.Substring(0, Math.Min(784, Data_input.Length));
                 Data_input_Buffer = Data_input_Buffer.Replace("\r\n", " ");
                 Data_input_Buffer = Data_input_Buffer.Trim(" ".ToCharArray());   //去除頭尾空白
                 // Expects 256 space-separated hex bytes after line breaks become spaces. A shorter
-                // dump makes the indexing below throw.
+                // dump is refused as a data file error.
                 Read_Buffer = Data_input_Buffer.Split(' ');
+                if (Read_Buffer.Length < 256)
+                {
+                    MessageBox.Show(Language_MessageBox_Data_File_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+                    return;
+                }
 
                 // Model check: byte 0 must be 4A to 4F, and the low hex digit of byte 39 must be
                 // 1. On failure the whole form is closed, not just the load.
@@ -702,6 +706,7 @@ namespace F24_Series_Setup_Program
                 {
                     MessageBox.Show(Language_MessageBox_Model_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     Close();
+                    return;
                 }
                 // Files with bit 0x80 set in byte 39 are refused before any data is loaded.
                 if ((Convert.ToByte(Read_Buffer[39], 16) & 0x80) == 0x80)
@@ -739,6 +744,7 @@ namespace F24_Series_Setup_Program
                     }
                 }
 
+                Error = false;
                 try
                 {
                     // A file with nothing after offset 786 leaves Error true, so client fields are

@@ -301,8 +301,7 @@ namespace F24_Series_Setup_Program
             }
             else if (MessageBox.Show(Language_MessageBox_Write_Data_Check[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
             {
-                // Unlike the read path, bit 7 of the first reply byte is not checked before
-                // masking.
+                // As on the read path, a first reply byte with bit 7 set is refused before masking.
                 Bus_Time_Start();
                 Send_Data(0xA0);
                 Send_Data(0x27);
@@ -311,6 +310,13 @@ namespace F24_Series_Setup_Program
                 I = Receive_Data(1);
                 Bus_Time_Stop();
                 Delay(20);
+                if ((I & 0x80) == 0x80)
+                {
+                    MessageBox.Show(Language_MessageBox_Show_Error_Message[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    Com_Close();
+                    Menu_Button[5].Image = Menu_Button_Image[5];
+                    return;
+                }
                 I = I & 0x0F;
                 Bus_Time_Start();
                 Send_Data(0xA0);
@@ -458,6 +464,8 @@ namespace F24_Series_Setup_Program
                 {
                     Com_Close();
                     MessageBox.Show(Language_MessageBox_Write_Date_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    this.Focus();
+                    Menu_Button[5].Image = Menu_Button_Image[5];
                     return;
                 }
                 else
@@ -466,6 +474,8 @@ namespace F24_Series_Setup_Program
                     MessageBox.Show(Language_MessageBox_Write_Date_OK[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
+            // Also releases the port when there was no data to write or the write was declined.
+            Com_Close();
             this.Focus();
             Menu_Button[5].Image = Menu_Button_Image[5];
         }

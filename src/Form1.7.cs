@@ -116,6 +116,7 @@ namespace F24_Series_Setup_Program
                         // InterLock Button
                         if (Start_Function_Number == 1 && F1_Function_Number == 1)
                         {
+                            CBox_Easy_InterLock_Start.Width = 256;
                             CBox_Easy_InterLock_Start.Items.Clear();
                             for (int i = 0; i < 15; i++)
                                 CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Toggle[Language * 15 + i]);

@@ -204,9 +204,9 @@ namespace F24_Series_Setup_Program
                     CBox_Easy_Button_F1.Items.Add(Language_CBox_Easy_Button_Start[Language * 10]);
                     CBox_Easy_Button_F1.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + 1]);
 
-                    // When the stored start function is non-zero here, everything is reset to 0
-                    // and the full normal interlock list is restored.
-                    if (Start_Function_Number != 0)
+                    // When the stored start function is one this list lacks (not 0, 7 or 8),
+                    // everything is reset to 0 and the full normal interlock list is restored.
+                    if ((Start_Function_Number != 0) & (Start_Function_Number != 7) & (Start_Function_Number != 8))
                     {
                         CBox_Easy_Button_Start.SelectedIndex = Start_Function_Number = 0;
                         CBox_Easy_Button_F1.SelectedIndex = F1_Function_Number = 0;
@@ -247,17 +247,16 @@ namespace F24_Series_Setup_Program
                     }
                     else
                     {
-                        // This branch is reached only when Start_Function_Number is 0, so the 7
-                        // and 8 cases cannot be taken from here. The default case runs.
+                        // This branch is reached when Start_Function_Number is 0, 7 or 8.
                         switch (Start_Function_Number)
                         {
                             case 7:
                             case 8: //호른 Priority, 플래시라이트 Priority
                                 // Subtracting 6 maps start function 7 to combo index 1 and 8 to
-                                // index 2. F1 gets the same offset, so F1_Function_Number must be
-                                // 6 or 7 for the index to be valid.
+                                // index 2. F1 is 0 or 1 beside an inch function, its index in
+                                // this list.
                                 CBox_Easy_Button_Start.SelectedIndex = Start_Function_Number - 6;
-                                CBox_Easy_Button_F1.SelectedIndex = F1_Function_Number - 6;
+                                CBox_Easy_Button_F1.SelectedIndex = F1_Function_Number;
                                 break;
                             default:
                                 CBox_Easy_Button_Start.SelectedIndex = Start_Function_Number = 0;
@@ -305,7 +304,8 @@ namespace F24_Series_Setup_Program
                             CBox_Easy_InterLock_Start.SelectedIndex = 0;
                             CBox_Easy_InterLock_Start.Visible = true;
                         }
-                        else if (CBox_Easy_InterLock_Start.Items.Count != 14)
+                        // Start functions 7 and 8 keep the inch time list that they loaded.
+                        else if ((Start_Function_Number < 7) & (CBox_Easy_InterLock_Start.Items.Count != 14))
                         {
                             CBox_Easy_InterLock_Start.Width = 256;
                             CBox_Easy_InterLock_Start.Items.Clear();

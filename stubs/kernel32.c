@@ -25,6 +25,7 @@
 #define HANDLE_PORT 0x1000
 #define ERROR_FILE_NOT_FOUND 2
 #define ERROR_INVALID_HANDLE 6
+#define ERROR_INVALID_PARAMETER 87
 #define SETRTS 3
 #define CLRRTS 4
 #define SETDTR 5
@@ -207,11 +208,17 @@ int GetCommTimeouts(int h, COMMTIMEOUTS *t) { if (!valid(h)) return 0; *t = time
 int SetCommTimeouts(int h, COMMTIMEOUTS *t) { if (!valid(h)) return 0; timeouts = *t; return 1; }
 int GetCommState(int h, DCB *d) { if (!valid(h)) return 0; *d = dcb; return 1; }
 
-/* DTR and RTS follow the DCB's control fields, as a real port's do. */
+/* DTR and RTS follow the DCB's control fields, as a real port's do. Like Windows, it refuses a
+ * DCB whose XonChar equals its XoffChar. */
 int SetCommState(int h, DCB *d)
 {
     if (!valid(h))
         return 0;
+    if (d->XonChar == d->XoffChar)
+    {
+        last_error = ERROR_INVALID_PARAMETER;
+        return 0;
+    }
     dcb = *d;
     set_lines(((dcb.flags >> 4) & 3) == 1, ((dcb.flags >> 12) & 3) != 1);
     return 1;

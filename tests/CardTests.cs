@@ -52,6 +52,27 @@ public class CardTests
     }
 
     [Fact]
+    public void Write_releases_the_port_without_data_or_a_yes_and_refuses_a_card_in_a_special_configuration()
+    {
+        byte[] special = (byte[])App.Sample.Clone();
+        special[39] = 0x81;
+        App.Run(() =>
+        {
+            using (App app = Start(special))
+            {
+                app.Click("PBox_MenuButton_5");
+                app.Click("PBox_MenuButton_0", FileTests.P24(app, App.Sample));
+                app.Click("PBox_MenuButton_5", "Cancel");
+                Assert.False(app.Get<F24_Series_Setup_Program.API_SerialPort>("API_RS232").Opened);
+                app.Click("PBox_MenuButton_5", "OK");
+                Assert.Equal(new[] { "Read data or open a data file before saving data!", "Open data file OK!       ", "Writing data?      ", "Writing data?      ",
+                    "Special configuration,\r\nunrecognized by current software program.               " }, app.Messages);
+                Assert.Equal(special, File.ReadAllBytes(CardFile));
+            }
+        });
+    }
+
+    [Fact]
     public void A_card_whose_CRC_does_not_match_is_refused_and_the_screen_keeps_its_data()
     {
         byte[] card = (byte[])App.Sample.Clone();
@@ -70,7 +91,7 @@ public class CardTests
     }
 
     [Fact]
-    public void Without_a_card_or_on_a_port_without_it_Read_gives_the_programs_message()
+    public void Without_a_card_or_on_a_port_without_it_Read_gives_the_programs_message_and_a_later_Open_is_whole()
     {
         App.Run(() =>
         {
@@ -78,6 +99,8 @@ public class CardTests
             {
                 app.Click("PBox_MenuButton_4");
                 Assert.Equal(new[] { "Special configuration,\r\nunrecognized by current software program.               " }, app.Messages);
+                app.Click("PBox_MenuButton_0", FileTests.P24(app, App.Sample, "C-17", "ACME"));
+                Assert.Equal("ACME", app.Get<System.Windows.Forms.TextBox>("Txt_Company_Name").Text);
             }
             using (App app = Start(App.Sample, "2"))
             {

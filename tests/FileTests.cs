@@ -51,7 +51,7 @@ public class FileTests
     }
 
     [Fact]
-    public void Open_refuses_an_empty_file_and_a_special_configuration_and_Save_wants_data_first()
+    public void Open_refuses_an_empty_or_short_file_and_a_special_configuration_and_Save_wants_data_first()
     {
         byte[] special = (byte[])App.Sample.Clone();
         special[39] = 0x81;
@@ -60,12 +60,14 @@ public class FileTests
         {
             using (App app = new App())
             {
-                string empty = Path.GetTempFileName() + ".P24";
+                string empty = Path.GetTempFileName() + ".P24", shortFile = Path.GetTempFileName() + ".P24";
                 File.WriteAllText(empty, "");
+                File.WriteAllText(shortFile, File.ReadAllText(P24(app, App.Sample)).Substring(0, 400));
                 app.Click("PBox_MenuButton_1");
                 app.Click("PBox_MenuButton_0", empty);
+                app.Click("PBox_MenuButton_0", shortFile);
                 app.Click("PBox_MenuButton_0", P24(app, special));
-                Assert.Equal(new[] { "Read data or open a data file before saving data!", "Data file error!      ",
+                Assert.Equal(new[] { "Read data or open a data file before saving data!", "Data file error!      ", "Data file error!      ",
                     "Special configuration,\r\nunrecognized by current software program.               " }, app.Messages);
                 Assert.Equal(new byte[256], app.Get<byte[]>("Read_Data"));
                 Assert.Equal(0, app.Index("CBox_Easy_TX_Power_Setting"));
@@ -83,7 +85,7 @@ public class FileTests
             using (App app = new App())
             {
                 app.Click("PBox_MenuButton_0", P24(app, other));
-                Assert.Equal("Model error!             ", app.Messages[0]);
+                Assert.Equal(new[] { "Model error!             " }, app.Messages);
                 Assert.True(app.Form.IsDisposed);
             }
         });

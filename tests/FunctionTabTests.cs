@@ -76,6 +76,10 @@ public class FunctionTabTests
                 ComboBox start = app.Get<ComboBox>("CBox_Easy_Button_Start");
                 app.Pick("CBox_Easy_On_Off_Mode", 1);
                 Assert.Equal(3, start.Items.Count);
+                app.Pick("CBox_Easy_Button_Start", 1);
+                app.Pick("CBox_Easy_InterLock_Start", 3);
+                app.Pick("CBox_Easy_On_Off_Mode", 2);
+                Assert.Equal(new[] { 1, 3 }, new[] { "CBox_Easy_Button_Start", "CBox_Easy_InterLock_Start" }.Select(app.Index));
                 app.Pick("CBox_Easy_On_Off_Mode", 0);
                 Assert.Equal(10, start.Items.Count);
             }
