@@ -511,7 +511,6 @@ namespace F24_Series_Setup_Program
 
             bool bWriteStat = false;
             COMSTAT cStat = new COMSTAT();
-            int dwError = 0;
             int dwErrorFlags = 0;
         
             ClearCommError(hComm, ref dwErrorFlags, ref cStat);// 清除通信错误
@@ -525,8 +524,6 @@ namespace F24_Series_Setup_Program
             OVERLAPPED wOs = new OVERLAPPED();
             int BytesSent = 0;
             bWriteStat = WriteFile(hComm, WriteBytes, WriteBytes.Length, ref BytesSent, ref wOs); // 发送指令
-
-            dwError = GetLastError();
 
             if (bWriteStat)
             {
@@ -549,7 +546,6 @@ namespace F24_Series_Setup_Program
             // port or on a read failure.
             int Start_Time;
             int dwErrorFlags = 0;
-            int dwError = 0;
 
             // A new array is allocated on every call, even when the port is closed, so an array
             // obtained earlier from Read_Data is never overwritten. NumBytes 0 returns without
@@ -579,8 +575,6 @@ namespace F24_Series_Setup_Program
                 int BytesSent = 0;
             
                 bool bReadStatus = ReadFile(hComm, BufBytes, NumBytes, ref BytesSent, ref rOs);
-
-                dwError = GetLastError();
 
                 if (bReadStatus)
                 {

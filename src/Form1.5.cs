@@ -464,9 +464,6 @@ namespace F24_Series_Setup_Program
                 {
                     Com_Close();
                     MessageBox.Show(Language_MessageBox_Write_Date_Error[Language], Language_MessageBox_Message[Language], MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
-                    this.Focus();
-                    Menu_Button[5].Image = Menu_Button_Image[5];
-                    return;
                 }
                 else
                 {
