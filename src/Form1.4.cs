@@ -671,8 +671,7 @@ namespace F24_Series_Setup_Program
             {
                 StreamReader sr = new StreamReader(ofdOpen.FileName);
                 string Data_input_Buffer = "", Data_input_Client1 = "", Data_input_Client2 = "", Data_input_Compare = "";
-                // An empty file is rejected before any Substring call, which would throw on short
-                // input.
+                // An empty file is rejected before the dump is read.
                 Data_input = sr.ReadToEnd();
                 sr.Close();
 
