@@ -113,9 +113,9 @@ namespace F24_Series_Setup_Program
                         // group matched.
                         CBox_Channel_Select.SelectedIndex = -1;
                         // Each group has 5 channel numbers stored at [j * 5 .. j * 5 + 4]. The
-                        // first group that holds channel i is chosen. The break only leaves the
-                        // inner loop, so a later group that also holds i can replace the choice.
-                        for (int j = 0; j < 32; j++)
+                        // first listed group that holds channel i is chosen: the search ends once
+                        // a group is selected.
+                        for (int j = 0; j < 32 & CBox_Channel_Select.SelectedIndex == -1; j++)
                         {
                             for (int k = 0; k < 5; k++)
                             {
@@ -221,11 +221,24 @@ namespace F24_Series_Setup_Program
                             }
                         }
                         // The group's first stored channel number, minus one, becomes the
-                        // frequency index. In the 76-item list this index counts list positions,
-                        // not channel numbers, so a channel above 41 lands on a different entry.
+                        // frequency index. The locked 76-item list leaves out CH 42 to 60, so CH 61
+                        // to 95 sit 20 places lower and a channel in the gap is shown as text.
                         if (Language == 0 | Language == 1)
                         {
-                            CBox_Channel_Select.SelectedIndex = Group_Value_Chinese[i * 5] - 1;
+                            i = Group_Value_Chinese[i * 5];
+                            if (Channel_Enable | i <= 41)
+                            {
+                                CBox_Channel_Select.SelectedIndex = i - 1;
+                            }
+                            else if (i >= 61 & i <= 95)
+                            {
+                                CBox_Channel_Select.SelectedIndex = i - 20;
+                            }
+                            else
+                            {
+                                CBox_Channel_Select.SelectedIndex = -1;
+                                CBox_Channel_Select.Text = " CH " + i + " (" + Channel_Freq_Setting[i - 1] + "Mhz)";
+                            }
                         }
                         else
                         {

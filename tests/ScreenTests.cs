@@ -89,6 +89,10 @@ public class ScreenTests
             using (App app = new App())
             {
                 ComboBox channel = app.Get<ComboBox>("CBox_Channel_Select");
+                // Group 101's first channel, 64, is also in group 108: the way back finds 101 first.
+                app.Pick("CBox_Channel_Mode", 2);
+                app.Pick("CBox_Channel_Mode", 0);
+                Assert.Equal(0, channel.SelectedIndex);
                 app.Pick("CBox_Channel_Select", 2);
                 app.Pick("CBox_Channel_Mode", 2);
                 Assert.Equal(160, channel.Items.Count);
