@@ -1,5 +1,5 @@
 /*
- * Stand-in for the Windows kernel32 calls of the program (API_serialport.cs, Form1.cs), and for
+ * Stand-in for the Windows kernel32 calls of the program (API_SerialPort.cs, Form1.cs), and for
  * the device behind them: one COM port with an e-card plugged in. Not Windows, not a real port.
  *
  * The e-card is a 256-byte EEPROM on an I2C bus that the program drives on the modem lines:
