@@ -9,86 +9,86 @@ namespace F24_Series_Setup_Program
 		{
 			if (!setting_flag)
 			{
-				int num = 0;
-				int num2 = 0;
-				int num3 = 0;
-				int num4 = 0;
-				int num5 = 0;
-				int num6 = 0;
+				int Before_Group_Start = 0;
+				int Before_Group_End = 0;
+				int Group_Start = 0;
+				int Group_End = 0;
+				int After_Group_Start = 0;
+				int After_Group_End = 0;
 				setting_flag = true;
 				switch (CBox_Easy_Group_Toggle.SelectedIndex)
 				{
 				case 0:
-					num = 0;
-					num2 = 4;
-					num3 = 0;
-					num4 = -1;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 4;
+					Group_Start = 0;
+					Group_End = -1;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 1:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 2:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 3;
-					num5 = 4;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 3;
+					After_Group_Start = 4;
+					After_Group_End = 4;
 					break;
 				case 3:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 2;
-					num5 = 3;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 2;
+					After_Group_Start = 3;
+					After_Group_End = 4;
 					break;
 				case 4:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 1;
-					num5 = 2;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 1;
+					After_Group_Start = 2;
+					After_Group_End = 4;
 					break;
 				case 5:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 6:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 3;
-					num5 = 4;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 3;
+					After_Group_Start = 4;
+					After_Group_End = 4;
 					break;
 				case 7:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 2;
-					num5 = 3;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 2;
+					After_Group_Start = 3;
+					After_Group_End = 4;
 					break;
 				case 8:
-					num = 0;
-					num2 = 2;
-					num3 = 3;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 2;
+					Group_Start = 3;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				}
 				CBox_Easy_Group_Toggle_EMS.SelectedIndex = 0;
@@ -101,7 +101,7 @@ namespace F24_Series_Setup_Program
 				{
 					CBox_Easy_Group_Toggle_EMS.Enabled = (CBox_Easy_Group_Toggle_Delay.Enabled = false);
 				}
-				for (int i = num; i <= num2; i++)
+				for (int i = Before_Group_Start; i <= Before_Group_End; i++)
 				{
 					if (!CBox_Easy_Button_Function[i].Enabled && CBox_Easy_Button_Function[i].SelectedIndex==1)
 					{
@@ -124,64 +124,64 @@ namespace F24_Series_Setup_Program
 						CBox_Easy_InterLock[i].Enabled = true;
 					}
 				}
-				for (int l = num3; l <= num4; l++)
+				for (int i = Group_Start; i <= Group_End; i++)
 				{
-					CBox_Easy_Button_Function[l].SelectedIndex = 1;
-					CBox_Easy_Button_Function[l].Enabled = false;
-					for (int m = 0; m < 2; m++)
+					CBox_Easy_Button_Function[i].SelectedIndex = 1;
+					CBox_Easy_Button_Function[i].Enabled = false;
+					for (int j = 0; j < 2; j++)
 					{
-						CBox_Easy_EMS[l * 2 + m].SelectedIndex = 0;
-						CBox_Easy_EMS[l * 2 + m].Enabled = false;
-						CBox_Easy_EMS[l * 2 + m].BringToFront();
-						CBox_Easy_Acc_Delay[l * 2 + m].SelectedIndex = 0;
-						CBox_Easy_Acc_Delay[l * 2 + m].Enabled = false;
+						CBox_Easy_EMS[i * 2 + j].SelectedIndex = 0;
+						CBox_Easy_EMS[i * 2 + j].Enabled = false;
+						CBox_Easy_EMS[i * 2 + j].BringToFront();
+						CBox_Easy_Acc_Delay[i * 2 + j].SelectedIndex = 0;
+						CBox_Easy_Acc_Delay[i * 2 + j].Enabled = false;
 					}
-					CBox_Easy_InterLock[l].Items.Clear();
-					for (int n = 0; n < 14; n++)
+					CBox_Easy_InterLock[i].Items.Clear();
+					for (int k = 0; k < 14; k++)
 					{
-						CBox_Easy_InterLock[l].Items.Add(Language_CBox_Easy_InterLock_Group[Language * 14 + n]);
+						CBox_Easy_InterLock[i].Items.Add(Language_CBox_Easy_InterLock_Group[Language * 14 + k]);
 					}
-					CBox_Easy_InterLock[l].SelectedIndex = 0;
-					CBox_Easy_InterLock[l].Enabled = false;
+					CBox_Easy_InterLock[i].SelectedIndex = 0;
+					CBox_Easy_InterLock[i].Enabled = false;
 				}
-				for (int num7 = num5; num7 <= num6; num7++)
+				for (int i = After_Group_Start; i <= After_Group_End; i++)
 				{
-					if (!CBox_Easy_Button_Function[num7].Enabled && CBox_Easy_Button_Function[num7].SelectedIndex == 1)
+					if (!CBox_Easy_Button_Function[i].Enabled && CBox_Easy_Button_Function[i].SelectedIndex == 1)
 					{
-						CBox_Easy_Button_Function[num7].SelectedIndex = 0;
-						CBox_Easy_Button_Function[num7].Enabled = true;
-						for (int num8 = 0; num8 < 2; num8++)
+						CBox_Easy_Button_Function[i].SelectedIndex = 0;
+						CBox_Easy_Button_Function[i].Enabled = true;
+						for (int j = 0; j < 2; j++)
 						{
-							CBox_Easy_EMS[num7 * 2 + num8].SelectedIndex = 0;
-							CBox_Easy_EMS[num7 * 2 + num8].Enabled = false;
-							CBox_Easy_Acc_Delay[num7 * 2 + num8].SelectedIndex = 0;
-							CBox_Easy_Acc_Delay[num7 * 2 + num8].Enabled = true;
-							CBox_Easy_Acc_Delay[num7 * 2 + num8].BringToFront();
+							CBox_Easy_EMS[i * 2 + j].SelectedIndex = 0;
+							CBox_Easy_EMS[i * 2 + j].Enabled = false;
+							CBox_Easy_Acc_Delay[i * 2 + j].SelectedIndex = 0;
+							CBox_Easy_Acc_Delay[i * 2 + j].Enabled = true;
+							CBox_Easy_Acc_Delay[i * 2 + j].BringToFront();
 						}
-						CBox_Easy_InterLock[num7].Items.Clear();
-						for (int num9 = 0; num9 < 29; num9++)
+						CBox_Easy_InterLock[i].Items.Clear();
+						for (int k = 0; k < 29; k++)
 						{
-							CBox_Easy_InterLock[num7].Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + num9]);
+							CBox_Easy_InterLock[i].Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + k]);
 						}
-						CBox_Easy_InterLock[num7].SelectedIndex = 1;
-						CBox_Easy_InterLock[num7].Enabled = true;
+						CBox_Easy_InterLock[i].SelectedIndex = 1;
+						CBox_Easy_InterLock[i].Enabled = true;
 					}
 				}
-				bool flag = false;
-				for (int num10 = 0; num10 < 5; num10++)
+				bool First_Button_Setting_Flag = false;
+				for (int i = 0; i < 5; i++)
 				{
-					if (CBox_Easy_Button_Function[num10].SelectedIndex == 0 || CBox_Easy_Button_Function[num10].SelectedIndex == 2 || CBox_Easy_Button_Function[num10].SelectedIndex == 3 || CBox_Easy_Button_Function[num10].SelectedIndex == 9 || CBox_Easy_Button_Function[num10].SelectedIndex == 10)
+					if (CBox_Easy_Button_Function[i].SelectedIndex == 0 || CBox_Easy_Button_Function[i].SelectedIndex == 2 || CBox_Easy_Button_Function[i].SelectedIndex == 3 || CBox_Easy_Button_Function[i].SelectedIndex == 9 || CBox_Easy_Button_Function[i].SelectedIndex == 10)
 					{
-						flag = true;
+						First_Button_Setting_Flag = true;
 						break;
 					}
-					flag = false;
+					First_Button_Setting_Flag = false;
 				}
-				if (F1_Function_Number == 0 && !flag)
+				if (F1_Function_Number == 0 && !First_Button_Setting_Flag)
 				{
-					flag = true;
+					First_Button_Setting_Flag = true;
 				}
-				if (flag)
+				if (First_Button_Setting_Flag)
 				{
 					if (CBox_Easy_On_Off_Mode.SelectedIndex != 0)
 					{
@@ -206,9 +206,9 @@ namespace F24_Series_Setup_Program
 					else if (CBox_Easy_Button_Start.Items.Count != 10)
 					{
 						CBox_Easy_Button_Start.Items.Clear();
-						for (int num11 = 0; num11 < 10; num11++)
+						for (int i = 0; i < 10; i++)
 						{
-							CBox_Easy_Button_Start.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + num11]);
+							CBox_Easy_Button_Start.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + i]);
 						}
 						CBox_Easy_Button_Start.SelectedIndex = Start_Function_Number;
 					}
@@ -263,9 +263,9 @@ namespace F24_Series_Setup_Program
 							{
 								CBox_Easy_InterLock_Start.Width = 256;
 								CBox_Easy_InterLock_Start.Items.Clear();
-								for (int num12 = 0; num12 < 29; num12++)
+								for (int i = 0; i < 29; i++)
 								{
-									CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + num12]);
+									CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + i]);
 								}
 								CBox_Easy_InterLock_Start.SelectedIndex = 1;
 								CBox_Easy_InterLock_Start.Visible = true;
@@ -275,9 +275,9 @@ namespace F24_Series_Setup_Program
 						{
 							CBox_Easy_InterLock_Start.Width = 256;
 							CBox_Easy_InterLock_Start.Items.Clear();
-							for (int num13 = 0; num13 < 15; num13++)
+							for (int i = 0; i < 15; i++)
 							{
-								CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + num13]);
+								CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + i]);
 							}
 							CBox_Easy_InterLock_Start.SelectedIndex = 1;
 							CBox_Easy_InterLock_Start.Visible = true;
@@ -287,9 +287,9 @@ namespace F24_Series_Setup_Program
 				else if (CBox_Easy_Button_Start.Items.Count != 7)
 				{
 					CBox_Easy_Button_Start.Items.Clear();
-					for (int num14 = 0; num14 < 7; num14++)
+					for (int i = 0; i < 7; i++)
 					{
-						CBox_Easy_Button_Start.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + num14]);
+						CBox_Easy_Button_Start.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + i]);
 					}
 					if (Start_Function_Number <= 6)
 					{
@@ -307,9 +307,9 @@ namespace F24_Series_Setup_Program
 					if (CBox_Easy_Button_F1.Items.Count != 7)
 					{
 						CBox_Easy_Button_F1.Items.Clear();
-						for (int num15 = 0; num15 < 7; num15++)
+						for (int i = 0; i < 7; i++)
 						{
-							CBox_Easy_Button_F1.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + num15]);
+							CBox_Easy_Button_F1.Items.Add(Language_CBox_Easy_Button_Start[Language * 10 + i]);
 						}
 						if (F1_Function_Number <= 6)
 						{
@@ -331,9 +331,9 @@ namespace F24_Series_Setup_Program
 						{
 							CBox_Easy_InterLock_Start.Width = 256;
 							CBox_Easy_InterLock_Start.Items.Clear();
-							for (int num16 = 0; num16 < 29; num16++)
+							for (int i = 0; i < 29; i++)
 							{
-								CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + num16]);
+								CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + i]);
 							}
 							CBox_Easy_InterLock_Start.SelectedIndex = 1;
 							CBox_Easy_InterLock_Start.Visible = true;
@@ -343,9 +343,9 @@ namespace F24_Series_Setup_Program
 					{
 						CBox_Easy_InterLock_Start.Width = 256;
 						CBox_Easy_InterLock_Start.Items.Clear();
-						for (int num17 = 0; num17 < 15; num17++)
+						for (int i = 0; i < 15; i++)
 						{
-							CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + num17]);
+							CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + i]);
 						}
 						CBox_Easy_InterLock_Start.SelectedIndex = 1;
 						CBox_Easy_InterLock_Start.Visible = true;
@@ -354,9 +354,9 @@ namespace F24_Series_Setup_Program
 					{
 						CBox_Easy_InterLock_Start.Width = 256;
 						CBox_Easy_InterLock_Start.Items.Clear();
-						for (int num18 = 0; num18 < 15; num18++)
+						for (int i = 0; i < 15; i++)
 						{
-							CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Toggle[Language * 15 + num18]);
+							CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_InterLock_Toggle[Language * 15 + i]);
 						}
 						CBox_Easy_InterLock_Start.SelectedIndex = 0;
 						CBox_Easy_InterLock_Start.Visible = true;
@@ -365,9 +365,9 @@ namespace F24_Series_Setup_Program
 					{
 						CBox_Easy_InterLock_Start.Width = 256;
 						CBox_Easy_InterLock_Start.Items.Clear();
-						for (int num19 = 0; num19 < 14; num19++)
+						for (int i = 0; i < 14; i++)
 						{
-							CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_Off_Delay[Language * 14 + num19]);
+							CBox_Easy_InterLock_Start.Items.Add(Language_CBox_Easy_Off_Delay[Language * 14 + i]);
 						}
 						CBox_Easy_InterLock_Start.SelectedIndex = 0;
 						CBox_Easy_InterLock_Start.Visible = true;
@@ -381,44 +381,44 @@ namespace F24_Series_Setup_Program
 		{
 			if (!setting_flag)
 			{
-				int num = 0;
-				int num2 = 0;
+				int Group_Start = 0;
+				int Group_End = 0;
 				switch (CBox_Easy_Group_Toggle.SelectedIndex)
 				{
 				case 1:
-					num = 0;
-					num2 = 4;
+					Group_Start = 0;
+					Group_End = 4;
 					break;
 				case 2:
-					num = 0;
-					num2 = 3;
+					Group_Start = 0;
+					Group_End = 3;
 					break;
 				case 3:
-					num = 0;
-					num2 = 2;
+					Group_Start = 0;
+					Group_End = 2;
 					break;
 				case 4:
-					num = 0;
-					num2 = 1;
+					Group_Start = 0;
+					Group_End = 1;
 					break;
 				case 5:
-					num = 1;
-					num2 = 4;
+					Group_Start = 1;
+					Group_End = 4;
 					break;
 				case 6:
-					num = 1;
-					num2 = 3;
+					Group_Start = 1;
+					Group_End = 3;
 					break;
 				case 7:
-					num = 1;
-					num2 = 2;
+					Group_Start = 1;
+					Group_End = 2;
 					break;
 				case 8:
-					num = 3;
-					num2 = 4;
+					Group_Start = 3;
+					Group_End = 4;
 					break;
 				}
-				for (int i = num; i <= num2; i++)
+				for (int i = Group_Start; i <= Group_End; i++)
 				{
 					for (int j = 0; j < 2; j++)
 					{
@@ -432,44 +432,44 @@ namespace F24_Series_Setup_Program
 		{
 			if (!setting_flag)
 			{
-				int num = 0;
-				int num2 = 0;
+				int Group_Start = 0;
+				int Group_End = 0;
 				switch (CBox_Easy_Group_Toggle.SelectedIndex)
 				{
 				case 1:
-					num = 0;
-					num2 = 4;
+					Group_Start = 0;
+					Group_End = 4;
 					break;
 				case 2:
-					num = 0;
-					num2 = 3;
+					Group_Start = 0;
+					Group_End = 3;
 					break;
 				case 3:
-					num = 0;
-					num2 = 2;
+					Group_Start = 0;
+					Group_End = 2;
 					break;
 				case 4:
-					num = 0;
-					num2 = 1;
+					Group_Start = 0;
+					Group_End = 1;
 					break;
 				case 5:
-					num = 1;
-					num2 = 4;
+					Group_Start = 1;
+					Group_End = 4;
 					break;
 				case 6:
-					num = 1;
-					num2 = 3;
+					Group_Start = 1;
+					Group_End = 3;
 					break;
 				case 7:
-					num = 1;
-					num2 = 2;
+					Group_Start = 1;
+					Group_End = 2;
 					break;
 				case 8:
-					num = 3;
-					num2 = 4;
+					Group_Start = 3;
+					Group_End = 4;
 					break;
 				}
-				for (int i = num; i <= num2; i++)
+				for (int i = Group_Start; i <= Group_End; i++)
 				{
 					CBox_Easy_InterLock[i].SelectedIndex = CBox_Easy_Group_Toggle_Delay.SelectedIndex;
 				}
@@ -480,144 +480,144 @@ namespace F24_Series_Setup_Program
 		{
 			if (!setting_flag)
 			{
-				int num = 0;
-				int num2 = 0;
-				int num3 = 0;
-				int num4 = 0;
-				int num5 = 0;
-				int num6 = 0;
+				int Before_Group_Start = 0;
+				int Before_Group_End = 0;
+				int Group_Start = 0;
+				int Group_End = 0;
+				int After_Group_Start = 0;
+				int After_Group_End = 0;
 				switch (CBox_Easy_Hydraulic_Group.SelectedIndex)
 				{
 				case 0:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 0;
-					num5 = 1;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 0;
+					After_Group_Start = 1;
+					After_Group_End = 4;
 					break;
 				case 1:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 1;
-					num5 = 2;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 1;
+					After_Group_Start = 2;
+					After_Group_End = 4;
 					break;
 				case 2:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 2;
-					num5 = 3;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 2;
+					After_Group_Start = 3;
+					After_Group_End = 4;
 					break;
 				case 3:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 3;
-					num5 = 4;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 3;
+					After_Group_Start = 4;
+					After_Group_End = 4;
 					break;
 				case 4:
-					num = 0;
-					num2 = -1;
-					num3 = 0;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = -1;
+					Group_Start = 0;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 5:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 1;
-					num5 = 2;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 1;
+					After_Group_Start = 2;
+					After_Group_End = 4;
 					break;
 				case 6:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 2;
-					num5 = 3;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 2;
+					After_Group_Start = 3;
+					After_Group_End = 4;
 					break;
 				case 7:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 3;
-					num5 = 4;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 3;
+					After_Group_Start = 4;
+					After_Group_End = 4;
 					break;
 				case 8:
-					num = 0;
-					num2 = 0;
-					num3 = 1;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 0;
+					Group_Start = 1;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 9:
-					num = 0;
-					num2 = 1;
-					num3 = 2;
-					num4 = 2;
-					num5 = 3;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 1;
+					Group_Start = 2;
+					Group_End = 2;
+					After_Group_Start = 3;
+					After_Group_End = 4;
 					break;
 				case 10:
-					num = 0;
-					num2 = 1;
-					num3 = 2;
-					num4 = 3;
-					num5 = 4;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 1;
+					Group_Start = 2;
+					Group_End = 3;
+					After_Group_Start = 4;
+					After_Group_End = 4;
 					break;
 				case 11:
-					num = 0;
-					num2 = 1;
-					num3 = 2;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 1;
+					Group_Start = 2;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 12:
-					num = 0;
-					num2 = 2;
-					num3 = 3;
-					num4 = 3;
-					num5 = 4;
-					num6 = 4;
+					Before_Group_Start = 0;
+					Before_Group_End = 2;
+					Group_Start = 3;
+					Group_End = 3;
+					After_Group_Start = 4;
+					After_Group_End = 4;
 					break;
 				case 13:
-					num = 0;
-					num2 = 2;
-					num3 = 3;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 2;
+					Group_Start = 3;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				case 14:
-					num = 0;
-					num2 = 3;
-					num3 = 4;
-					num4 = 4;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 3;
+					Group_Start = 4;
+					Group_End = 4;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				default:
-					num = 0;
-					num2 = 4;
-					num3 = 0;
-					num4 = -1;
-					num5 = 0;
-					num6 = -1;
+					Before_Group_Start = 0;
+					Before_Group_End = 4;
+					Group_Start = 0;
+					Group_End = -1;
+					After_Group_Start = 0;
+					After_Group_End = -1;
 					break;
 				}
-				for (int i = num; i <= num2; i++)
+				for (int i = Before_Group_Start; i <= Before_Group_End; i++)
 				{
 					if (!CBox_Easy_Button_Function[i].Enabled)
 					{
@@ -640,47 +640,47 @@ namespace F24_Series_Setup_Program
 						CBox_Easy_InterLock[i].Enabled = true;
 					}
 				}
-				for (int l = num3; l <= num4; l++)
+				for (int i = Group_Start; i <= Group_End; i++)
 				{
-					CBox_Easy_Button_Function[l].SelectedIndex = 0;
-					CBox_Easy_Button_Function[l].Enabled = false;
-					for (int m = 0; m < 2; m++)
+					CBox_Easy_Button_Function[i].SelectedIndex = 0;
+					CBox_Easy_Button_Function[i].Enabled = false;
+					for (int j = 0; j < 2; j++)
 					{
-						CBox_Easy_EMS[l * 2 + m].SelectedIndex = 0;
-						CBox_Easy_EMS[l * 2 + m].Enabled = false;
-						CBox_Easy_EMS[l * 2 + m].BringToFront();
-						CBox_Easy_Acc_Delay[l * 2 + m].SelectedIndex = 0;
-						CBox_Easy_Acc_Delay[l * 2 + m].Enabled = false;
+						CBox_Easy_EMS[i * 2 + j].SelectedIndex = 0;
+						CBox_Easy_EMS[i * 2 + j].Enabled = false;
+						CBox_Easy_EMS[i * 2 + j].BringToFront();
+						CBox_Easy_Acc_Delay[i * 2 + j].SelectedIndex = 0;
+						CBox_Easy_Acc_Delay[i * 2 + j].Enabled = false;
 					}
-					CBox_Easy_InterLock[l].Items.Clear();
-					for (int n = 0; n < 29; n++)
+					CBox_Easy_InterLock[i].Items.Clear();
+					for (int k = 0; k < 29; k++)
 					{
-						CBox_Easy_InterLock[l].Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + n]);
+						CBox_Easy_InterLock[i].Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + k]);
 					}
-					CBox_Easy_InterLock[l].SelectedIndex = 1;
-					CBox_Easy_InterLock[l].Enabled = true;
+					CBox_Easy_InterLock[i].SelectedIndex = 1;
+					CBox_Easy_InterLock[i].Enabled = true;
 				}
-				for (int num7 = num5; num7 <= num6; num7++)
+				for (int i = After_Group_Start; i <= After_Group_End; i++)
 				{
-					if (!CBox_Easy_Button_Function[num7].Enabled)
+					if (!CBox_Easy_Button_Function[i].Enabled)
 					{
-						CBox_Easy_Button_Function[num7].SelectedIndex = 0;
-						CBox_Easy_Button_Function[num7].Enabled = true;
-						for (int num8 = 0; num8 < 2; num8++)
+						CBox_Easy_Button_Function[i].SelectedIndex = 0;
+						CBox_Easy_Button_Function[i].Enabled = true;
+						for (int j = 0; j < 2; j++)
 						{
-							CBox_Easy_EMS[num7 * 2 + num8].SelectedIndex = 0;
-							CBox_Easy_EMS[num7 * 2 + num8].Enabled = false;
-							CBox_Easy_Acc_Delay[num7 * 2 + num8].SelectedIndex = 0;
-							CBox_Easy_Acc_Delay[num7 * 2 + num8].Enabled = true;
-							CBox_Easy_Acc_Delay[num7 * 2 + num8].BringToFront();
+							CBox_Easy_EMS[i * 2 + j].SelectedIndex = 0;
+							CBox_Easy_EMS[i * 2 + j].Enabled = false;
+							CBox_Easy_Acc_Delay[i * 2 + j].SelectedIndex = 0;
+							CBox_Easy_Acc_Delay[i * 2 + j].Enabled = true;
+							CBox_Easy_Acc_Delay[i * 2 + j].BringToFront();
 						}
-						CBox_Easy_InterLock[num7].Items.Clear();
-						for (int num9 = 0; num9 < 29; num9++)
+						CBox_Easy_InterLock[i].Items.Clear();
+						for (int k = 0; k < 29; k++)
 						{
-							CBox_Easy_InterLock[num7].Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + num9]);
+							CBox_Easy_InterLock[i].Items.Add(Language_CBox_Easy_InterLock_Normal[Language * 29 + k]);
 						}
-						CBox_Easy_InterLock[num7].SelectedIndex = 1;
-						CBox_Easy_InterLock[num7].Enabled = true;
+						CBox_Easy_InterLock[i].SelectedIndex = 1;
+						CBox_Easy_InterLock[i].Enabled = true;
 					}
 				}
 			}

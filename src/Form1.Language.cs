@@ -49,13 +49,13 @@ namespace F24_Series_Setup_Program
 
             // Channel names use a stride of 32 per language, but languages 0 and 1 list only their
             // first 16. For example, language 1 reads indices 32..47 and language 2 reads 64..95.
-            int num = 0;
+            int Group_Count = 0;
             CBox_Channel_Select.Items.Clear();
             if (language == 0 | language == 1)
-                num = 16;
+                Group_Count = 16;
             else
-                num = 32;
-            for (int i = 0; i < num; i++)
+                Group_Count = 32;
+            for (int i = 0; i < Group_Count; i++)
                 CBox_Channel_Select.Items.Add(Language_CBox_Channel_Select[language * 32 + i]);
             CBox_Channel_Select.SelectedIndex = 0;
 
