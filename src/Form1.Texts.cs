@@ -25,16 +25,16 @@ namespace F24_Series_Setup_Program
         /// </summary>
         private CINI myCINI = new CINI(Path.GetTempPath() + "F24+ Series Setup Program.ini");
         /// <summary>
-        /// Each form snapshot is 900 x 675 pixels (0x2a3 = 675). That is one half of the printed
+        /// Each form snapshot is 900 x 675 pixels. That is one half of the printed
         /// page.
         /// </summary>
-        private Bitmap Form_Image1 = new Bitmap(900, 0x2a3);
-        private Bitmap Form_Image2 = new Bitmap(900, 0x2a3);
+        private Bitmap Form_Image1 = new Bitmap(900, 675);
+        private Bitmap Form_Image2 = new Bitmap(900, 675);
         /// <summary>
-        /// The print page is 900 x 1349 pixels (0x545 = 1349), tall enough to hold both 675-pixel
+        /// The print page is 900 x 1349 pixels, tall enough to hold both 675-pixel
         /// snapshots stacked vertically.
         /// </summary>
-        private Bitmap Print_Image1 = new Bitmap(900, 0x545);
+        private Bitmap Print_Image1 = new Bitmap(900, 1349);
         private GraphicsUnit units = GraphicsUnit.Pixel;
         /// <summary>
         /// The three Print_Image1 points are the upper-left, upper-right and lower-left corners for
@@ -43,20 +43,19 @@ namespace F24_Series_Setup_Program
         /// </summary>
         private Point Print_Image1_Point1 = new Point(0, 0);
         private Point Print_Image1_Point2 = new Point(900, 0);
-        private Point Print_Image1_Point3 = new Point(0, 0x2a3);
+        private Point Print_Image1_Point3 = new Point(0, 675);
         /// <summary>
-        /// The second snapshot starts at y = 674 (0x2a2), not 675, so it overlaps the first by one
+        /// The second snapshot starts at y = 674, not 675, so it overlaps the first by one
         /// pixel row. It ends at 674 + 675 = 1349, the bottom edge of the print image.
         /// </summary>
-        private Point Print_Image2_Point1 = new Point(0, 0x2a2);
-        private Point Print_Image2_Point2 = new Point(900, 0x2a2);
-        private Point Print_Image2_Point3 = new Point(0, 0x545);
+        private Point Print_Image2_Point1 = new Point(0, 674);
+        private Point Print_Image2_Point2 = new Point(900, 674);
+        private Point Print_Image2_Point3 = new Point(0, 1349);
         /// <summary>
         /// This source rectangle covers a whole 900 x 675 snapshot. Changing the snapshot size
         /// means updating this rectangle and all six corner points above.
         /// </summary>
-        private Rectangle srcRect = new Rectangle(0, 0, 900, 0x2a3);
-        private bool PBox_Write_IP = true;
+        private Rectangle srcRect = new Rectangle(0, 0, 900, 675);
         /// <summary>
         /// The write, read and original buffers are each 256 bytes. Settings are handled as fixed
         /// 0x100-byte images, and byte offsets into them must stay below 256.
