@@ -442,17 +442,16 @@ namespace F24_Series_Setup_Program
             {
                 // The CRC covers bytes 0 to 253. Bytes 254 and 255 hold it: the low CRC byte at
                 // 254 and the high byte at 255. For example, CRC 0x1234 is stored as 0x34, 0x12.
-                // The local names High_byte and Low_byte are the reverse of that.
                 Check_Sum_Value = Check_Sum(Received_Buffer, 254);
             }
 
             byte Low_byte, High_byte;
-            Low_byte = (byte)(Check_Sum_Value >> 8);
-            High_byte = (byte)(Check_Sum_Value & 0xff);
+            High_byte = (byte)(Check_Sum_Value >> 8);
+            Low_byte = (byte)(Check_Sum_Value & 0xff);
 
             // This comparison overrides any bus Error set above, so a bus failure also depends on
             // the all-zero buffer failing this check.
-            if ((Received_Data[254] == High_byte) && (Received_Data[255] == Low_byte))
+            if ((Received_Data[254] == Low_byte) && (Received_Data[255] == High_byte))
             {
                 Error = false;
             }
