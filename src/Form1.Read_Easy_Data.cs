@@ -15,7 +15,7 @@ namespace F24_Series_Setup_Program
 		public bool Read_Easy_Data_Process()
 		{
 			var autoCloseSeconds = 0;
-			var write1_Index = 0;
+			var maskByteOffset = 0;
 			var emsFlags = new bool[12];
 			// TX_Time is read little-endian from bytes 16 to 19; for example, bytes 0x30 0x75 0x00
 			// 0x00 give 30000. Only the values listed in the TX-mode switch below are accepted.
@@ -680,7 +680,7 @@ namespace F24_Series_Setup_Program
 						case 1:
 						case 2:
 							// A non-zero high mask byte (offset +1) wins over the low byte, and
-							// write1_Index records which byte matched so the partner search below
+							// maskByteOffset records which byte matched so the partner search below
 							// reads the same one. Each button has two bits; reading bit 2 maps to
 							// partner bit 1 and the other way round. For example, a high byte of 2
 							// gives outputBit 1, buttonIndex 1.
@@ -699,7 +699,7 @@ namespace F24_Series_Setup_Program
 											outputBit = 2;
 										}
 										buttonIndex = 1;
-										write1_Index = 1;
+										maskByteOffset = 1;
 										break;
 									case 4:
 									case 8:
@@ -712,7 +712,7 @@ namespace F24_Series_Setup_Program
 											outputBit = 8;
 										}
 										buttonIndex = 0;
-										write1_Index = 1;
+										maskByteOffset = 1;
 										break;
 									default:
 										return false;
@@ -735,7 +735,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 2;
 											}
 											buttonIndex = 5;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 4:
 										case 8:
@@ -748,7 +748,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 8;
 											}
 											buttonIndex = 4;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 16:
 										case 32:
@@ -761,7 +761,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 32;
 											}
 											buttonIndex = 3;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 64:
 										case 128:
@@ -774,7 +774,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 128;
 											}
 											buttonIndex = 2;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										default:
 											return false;
@@ -795,7 +795,7 @@ namespace F24_Series_Setup_Program
 								{
 									if (!handled[i] &
 									    ((Read_Data[functionBase + i] == 1 | Read_Data[functionBase + i] == 2) &
-									     (Read_Data[outputBase + i*4 + write1_Index] == outputBit)))
+									     (Read_Data[outputBase + i*4 + maskByteOffset] == outputBit)))
 									{
 										// The list index comes from the two codes: 1 with 1 gives
 										// 0, 1 with 2 gives 3, 2 with 1 gives 2, and 2 with 2
@@ -868,7 +868,7 @@ namespace F24_Series_Setup_Program
 								{
 									if (!handled[i] &
 									    ((Read_Data[functionBase + i] == 1 | Read_Data[functionBase + i] == 2) &
-									     (Read_Data[outputBase + i*4 + write1_Index] == outputBit)))
+									     (Read_Data[outputBase + i*4 + maskByteOffset] == outputBit)))
 									{
 										pairIndex = i;
 										break;
@@ -1008,7 +1008,7 @@ namespace F24_Series_Setup_Program
 											outputBit = 2;
 										}
 										buttonIndex = 1;
-										write1_Index = 1;
+										maskByteOffset = 1;
 										break;
 									case 4:
 									case 8:
@@ -1021,7 +1021,7 @@ namespace F24_Series_Setup_Program
 											outputBit = 8;
 										}
 										buttonIndex = 0;
-										write1_Index = 1;
+										maskByteOffset = 1;
 										break;
 									default:
 										return false;
@@ -1044,7 +1044,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 2;
 											}
 											buttonIndex = 5;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 4:
 										case 8:
@@ -1057,7 +1057,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 8;
 											}
 											buttonIndex = 4;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 16:
 										case 32:
@@ -1070,7 +1070,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 32;
 											}
 											buttonIndex = 3;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 64:
 										case 128:
@@ -1083,7 +1083,7 @@ namespace F24_Series_Setup_Program
 												outputBit = 128;
 											}
 											buttonIndex = 2;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										default:
 
@@ -1092,12 +1092,12 @@ namespace F24_Series_Setup_Program
 								}
 							}
 							// For codes 3, 4 and 9, the second mask byte (offset +2 plus
-							// write1_Index) must repeat the output bit before a function is shown.
+							// maskByteOffset) must repeat the output bit before a function is shown.
 							// Even-numbered list entries belong to the bits 1, 4, 16 and 64, and
 							// odd-numbered entries to the other bit of the pair.
 							if (buttonIndex != 5)
 							{
-								if ((Read_Data[outputBase + index*4 + 2 + write1_Index] == outputBit))
+								if ((Read_Data[outputBase + index*4 + 2 + maskByteOffset] == outputBit))
 								{
 									switch (Read_Data[functionBase + index])
 									{
@@ -1141,7 +1141,7 @@ namespace F24_Series_Setup_Program
 							}
 							else
 							{
-								if ((Read_Data[outputBase + index*4 + 2 + write1_Index] == outputBit))
+								if ((Read_Data[outputBase + index*4 + 2 + maskByteOffset] == outputBit))
 								{
 									switch (Read_Data[functionBase + index])
 									{
@@ -1383,11 +1383,11 @@ namespace F24_Series_Setup_Program
 								{
 									case 3:
 										interlockButton = 1;
-										write1_Index = 1;
+										maskByteOffset = 1;
 										break;
 									case 12:
 										interlockButton = 0;
-										write1_Index = 1;
+										maskByteOffset = 1;
 										break;
 									default:
 										return false;
@@ -1401,19 +1401,19 @@ namespace F24_Series_Setup_Program
 									{
 										case 3:
 											interlockButton = 5;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 12:
 											interlockButton = 4;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 48:
 											interlockButton = 3;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										case 192:
 											interlockButton = 2;
-											write1_Index = 0;
+											maskByteOffset = 0;
 											break;
 										default:
 											return false;

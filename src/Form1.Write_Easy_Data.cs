@@ -15,7 +15,7 @@ namespace F24_Series_Setup_Program
 		/// </summary>
 		public void Write_Easy_Data_Process()
 		{
-			int Setting_Setting = 0;
+			int Setting_Byte = 0;
 			int Easy_Password_Number = 0;
 			int Easy_Continue_Index = 0;
 			int Data_Index = 0;
@@ -108,11 +108,11 @@ namespace F24_Series_Setup_Program
 			}
 			else if (CBox_Easy_TX_Mode_Setting.SelectedIndex == 8)
 			{
-				Setting_Setting |= 5;
+				Setting_Byte |= 5;
 			}
 			else
 			{
-				Setting_Setting |= 1;
+				Setting_Byte |= 1;
 				// TX_Time is a field, so an index with no case here (-1) reuses the value left
 				// from an earlier run.
 				switch (CBox_Easy_TX_Mode_Setting.SelectedIndex)
@@ -151,21 +151,21 @@ namespace F24_Series_Setup_Program
 			}
 			if (CBox_Easy_Stop_Close_Setting.SelectedIndex == 0)
 			{
-				Setting_Setting |= 2;
+				Setting_Byte |= 2;
 			}
 			if (Low_Power_Close)
 			{
-				Setting_Setting |= 16;
+				Setting_Byte |= 16;
 			}
 			// Bit 5 (value 32) carries the copy-chip choice. Masking with 223 clears only that
 			// bit.
 			if (CBox_Easy_CopyChip.SelectedIndex == 0)
 			{
-				Setting_Setting &= 223;
+				Setting_Byte &= 223;
 			}
 			else if (CBox_Easy_CopyChip.SelectedIndex == 1)
 			{
-				Setting_Setting |= 32;
+				Setting_Byte |= 32;
 			}
 			if (CBox_Easy_Take_Release_Enabled.SelectedIndex == 0)
 			{
@@ -177,7 +177,7 @@ namespace F24_Series_Setup_Program
 				// it runs from 1 upward. Any other enable index leaves byte 9 unchanged.
 				Write_Data[9] = Convert.ToByte(CBox_Easy_Take_Release_Select.SelectedIndex + 1);
 			}
-			int Channel_Channel = 0;
+			int Channel_Value = 0;
 			// In mode 2 byte 10 is 1 and all five channel bytes 11..15 get the same 1-based
 			// channel number.
 			if (CBox_Channel_Mode.SelectedIndex == 2)
@@ -203,20 +203,20 @@ namespace F24_Series_Setup_Program
 					{
 						if (CBox_Channel_Select.Text == "")
 						{
-							Channel_Channel = 1;
+							Channel_Value = 1;
 						}
 						else
 						{
 							switch (CBox_Channel_Select.Text.Length)
 							{
 								case 17:
-									Channel_Channel = Convert.ToInt32(CBox_Channel_Select.Text.Substring(4, 1));
+									Channel_Value = Convert.ToInt32(CBox_Channel_Select.Text.Substring(4, 1));
 									break;
 								case 18:
-									Channel_Channel = Convert.ToInt32(CBox_Channel_Select.Text.Substring(4, 2));
+									Channel_Value = Convert.ToInt32(CBox_Channel_Select.Text.Substring(4, 2));
 									break;
 								case 19:
-									Channel_Channel = Convert.ToInt32(CBox_Channel_Select.Text.Substring(4, 3));
+									Channel_Value = Convert.ToInt32(CBox_Channel_Select.Text.Substring(4, 3));
 									break;
 							}
 						}
@@ -227,18 +227,18 @@ namespace F24_Series_Setup_Program
 						// first nine items (indexes 0..8) have one digit and the rest have two.
 						if (CBox_Channel_Select.SelectedIndex <= 8)
 						{
-							Channel_Channel = Convert.ToInt32(CBox_Channel_Select.SelectedItem.ToString().Substring(4, 1), 10);
+							Channel_Value = Convert.ToInt32(CBox_Channel_Select.SelectedItem.ToString().Substring(4, 1), 10);
 						}
 						else
 						{
-							Channel_Channel = Convert.ToInt32(CBox_Channel_Select.SelectedItem.ToString().Substring(4, 2), 10);
+							Channel_Value = Convert.ToInt32(CBox_Channel_Select.SelectedItem.ToString().Substring(4, 2), 10);
 						}
 					}
 					else
 					{
-						Channel_Channel = CBox_Channel_Select.SelectedIndex + 1;
+						Channel_Value = CBox_Channel_Select.SelectedIndex + 1;
 					}
-					Write_Data[11] = Write_Data[12] = Write_Data[13] = Write_Data[14] = Write_Data[15] = (byte)Channel_Channel;
+					Write_Data[11] = Write_Data[12] = Write_Data[13] = Write_Data[14] = Write_Data[15] = (byte)Channel_Value;
 				}
 			}
 			else
@@ -248,13 +248,13 @@ namespace F24_Series_Setup_Program
 				Write_Data[10] = 0;
 				if (CBox_Channel_Mode.SelectedIndex == 0)
 				{
-					Setting_Setting |= 128;
+					Setting_Byte |= 128;
 				}
 				if (CBox_Channel_Select.SelectedIndex == -1)
 				{
 					if (CBox_Channel_Select.Text == "")
 					{
-						Channel_Channel = 0;
+						Channel_Value = 0;
 					}
 					else
 					{
@@ -264,7 +264,7 @@ namespace F24_Series_Setup_Program
 						{
 							if (CBox_Channel_Select.Text == Language_CBox_Channel_Select[Language * 32 + Channel_Selected])
 							{
-								Channel_Channel = Channel_Selected;
+								Channel_Value = Channel_Selected;
 								break;
 							}
 						}
@@ -272,26 +272,26 @@ namespace F24_Series_Setup_Program
 				}
 				else
 				{
-					Channel_Channel = CBox_Channel_Select.SelectedIndex;
+					Channel_Value = CBox_Channel_Select.SelectedIndex;
 				}
 				if (Language == 0 | Language == 1)
 				{
 					for (int Channel_Data_Index = 0; Channel_Data_Index < 5; Channel_Data_Index++)
 					{
-						Write_Data[Channel_Data_Index + 11] = Group_Value_Chinese[Channel_Channel * 5 + Channel_Data_Index];
+						Write_Data[Channel_Data_Index + 11] = Group_Value_Chinese[Channel_Value * 5 + Channel_Data_Index];
 					}
 				}
 				else
 				{
 					for (int Channel_Data_Index = 0; Channel_Data_Index < 5; Channel_Data_Index++)
 					{
-						Write_Data[Channel_Data_Index + 11] = Group_Value_English[Channel_Channel * 5 + Channel_Data_Index];
+						Write_Data[Channel_Data_Index + 11] = Group_Value_English[Channel_Value * 5 + Channel_Data_Index];
 					}
 				}
 			}
 			// All bits collected above are written at once. Bit 7 (128) is only set when the
 			// channel mode is 0.
-			Write_Data[8] = Convert.ToByte(Setting_Setting);
+			Write_Data[8] = Convert.ToByte(Setting_Byte);
 			// Open mode 2 stores up to six password entries in bytes 31..36, with the count in
 			// byte 30. The first entry is always counted and shifted by 1 because it has no "none"
 			// item. For the others, index 0 means unused and is written as 0.
